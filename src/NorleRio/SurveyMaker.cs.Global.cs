@@ -21,10 +21,10 @@ internal class Global
     {
         get
         {
-            // Each read builds a new proxy and overrides its Url with this fixed address, so every
-            // caller gets its own instance.
+            // Each read builds a new proxy and sets its Url from the setting
+            // SurveyMaker_jalvavia_Service1, so every caller gets its own instance.
             SurveyMaker.jalvavia.Service1 ret = new SurveyMaker.jalvavia.Service1();
-            ret.Url = ("http://203.0.113.12/webService/main.asmx");
+            ret.Url = (SurveyMaker.Properties.Settings.Default.SurveyMaker_jalvavia_Service1);
             return ret;
         }
     }

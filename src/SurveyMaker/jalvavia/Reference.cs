@@ -9,6 +9,34 @@ namespace SurveyMaker.jalvavia {
     using System.ComponentModel;
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://tempuri.org/")]
+    public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public Service1() {
+            this.Url = global::SurveyMaker.Properties.Settings.Default.SurveyMaker_jalvavia_Service1;
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/GetSurveys", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Survey[] GetSurveys(int acctno) {
+            object[] results = this.Invoke("GetSurveys", new object[] {
+                        acctno});
+            return ((Survey[])(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/StageSurvey", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int StageSurvey(int acctno, int surveyKey, int storeNum, string mapping) {
+            object[] results = this.Invoke("StageSurvey", new object[] {
+                        acctno,
+                        surveyKey,
+                        storeNum,
+                        mapping});
+            return ((int)(results[0]));
+        }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
