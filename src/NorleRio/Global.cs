@@ -24,7 +24,7 @@ internal class Global
             // Each read builds a new proxy and sets its Url from the setting
             // SurveyMaker_jalvavia_Service1, so every caller gets its own instance.
             SurveyMaker.jalvavia.Service1 ret = new SurveyMaker.jalvavia.Service1();
-            ret.Url = (SurveyMaker.Properties.Settings.Default.SurveyMaker_jalvavia_Service1);
+            ret.Url = SurveyMaker.Properties.Settings.Default.SurveyMaker_jalvavia_Service1;
             return ret;
         }
     }
@@ -58,7 +58,6 @@ internal class Global
             try
             {
                 stream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
-                SurveyMaker.jalvavia.Survey s = new SurveyMaker.jalvavia.Survey();
                 XmlSerializer serializer = new XmlSerializer(objType);
                 ret = serializer.Deserialize(stream);
             }
